@@ -10,7 +10,7 @@ namespace BasicReport
         /// close it around each query.
         /// </summary>
         private static OleDbConnection coneccion;
-        private static string _rutaAccess = @"\\10.4.9.234\Compartido$\Program Files (x86)\Microsoft Access\soporte.accdb";
+        private static string _rutaAccess = System.Configuration.ConfigurationManager.AppSettings["rutaAccess"] ?? @"\\10.4.9.234\Compartido$\Program Files (x86)\Microsoft Access\soporte.accdb";
         /// <summary>
         /// Builds the connection lazily on first call and returns the same instance afterwards, so
         /// concurrent use would share one connection.
