@@ -24,6 +24,7 @@ namespace BasicReport.Tests
                     lista.SelectedIndex = indice;
                     return lista.GetItemText(lista.SelectedItem);
                 }
+                string Escribir(string nombre, string texto) => Control<TextBox>(nombre).Text = texto;
                 string[] Textos(string nombre)
                 {
                     var lista = Control<ComboBox>(nombre);
@@ -37,13 +38,11 @@ namespace BasicReport.Tests
                 Assert.Equal(ControllerDB.ObtenerLocalidad().Select(l => l.Nombre), Textos("cmbLocalidad"));
                 Assert.Equal(ControllerDB.ObtenerEstatus().Select(e => e.NomEstatus), Textos("cmbEstatus"));
 
-                var campos = new[] { "txtNombres", "txtPuesto", "txtProblema", "txtSolucion", "txtComentario" };
-                foreach (var campo in campos)
-                    Control<TextBox>(campo).Text = "Texto de " + campo;
                 var esperado = new SoporteTecnico
                 {
-                    Nombres = "Texto de txtNombres", Puesto = "Texto de txtPuesto", Problem = "Texto de txtProblema",
-                    Solu = "Texto de txtSolucion", Comen = "Texto de txtComentario", Atening = Elegir("cmbIngeniero", 1),
+                    Nombres = Escribir("txtNombres", "Pedro López"), Puesto = Escribir("txtPuesto", "Cajero"),
+                    Problem = Escribir("txtProblema", "Pantalla negra"), Solu = Escribir("txtSolucion", "Cable nuevo"),
+                    Comen = Escribir("txtComentario", "Listo"), Atening = Elegir("cmbIngeniero", 1),
                     Categ = Elegir("cmbTipoTicket", 1), Realcateg = Elegir("cmbCategoria", 1), Subcateg = Elegir("cmbSubcategoria", 1),
                     Locali = Elegir("cmbLocalidad", 1), Est = Elegir("cmbEstatus", 3), Estat = 9
                 };
