@@ -32,7 +32,13 @@ namespace System.Data.OleDb
             }
         }
 
-        public void Open() { Sqlite.Open(); }
+        // As OleDb's, Open refuses a connection that is already open.
+        public void Open()
+        {
+            if (Sqlite.State == ConnectionState.Open)
+                throw new InvalidOperationException("The connection is already open.");
+            Sqlite.Open();
+        }
 
         public void Close() { Sqlite.Close(); }
     }
