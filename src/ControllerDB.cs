@@ -19,14 +19,12 @@ namespace BasicReport
             List<Localidad> loc = new List<Localidad>();
             connection = ConectaDB.ObtenerConexion();
             string query = "Select id_localidad,nombre_localidad from Localidad";
-            // Open sits outside the try, so a failure to open or to execute the reader skips the
-            // finally and nothing is closed here.
-            connection.Open();
-            OleDbCommand command = new OleDbCommand(query);
-            command.Connection = connection;
-            OleDbDataReader reader = command.ExecuteReader();
             try
             {
+                connection.Open();
+                OleDbCommand command = new OleDbCommand(query);
+                command.Connection = connection;
+                OleDbDataReader reader = command.ExecuteReader();
                 // An empty table yields an empty list, not null.
                 while (reader.Read())
                 {
@@ -54,12 +52,12 @@ namespace BasicReport
             List<IngAtencion> ingats = new List<IngAtencion>();
             connection = ConectaDB.ObtenerConexion();
             string query = "Select id_soporte,nombre_ing from Soporte";
-            connection.Open();
-            OleDbCommand command = new OleDbCommand(query);
-            command.Connection = connection;
-            OleDbDataReader reader = command.ExecuteReader();
             try
             {
+                connection.Open();
+                OleDbCommand command = new OleDbCommand(query);
+                command.Connection = connection;
+                OleDbDataReader reader = command.ExecuteReader();
                 while (reader.Read())
                 {
                     ingats.Add(new IngAtencion()
@@ -85,12 +83,12 @@ namespace BasicReport
             connection = ConectaDB.ObtenerConexion();
             // Select * depends on the Ticket table keeping columns named id_ticket and nombre.
             string query = "Select * from Ticket";
-            connection.Open();
-            OleDbCommand command = new OleDbCommand(query);
-            command.Connection = connection;
-            OleDbDataReader reader = command.ExecuteReader();
             try
             {
+                connection.Open();
+                OleDbCommand command = new OleDbCommand(query);
+                command.Connection = connection;
+                OleDbDataReader reader = command.ExecuteReader();
                 while (reader.Read())
                 {
                     tipoTickets.Add(new TipoTicket()
@@ -116,12 +114,12 @@ namespace BasicReport
             connection = ConectaDB.ObtenerConexion();
             // The Categoria table exposes its name as nom_ten, mapped to CategoriaAtencion.Nombre.
             string query = "Select id_catencion,nom_ten from Categoria";
-            connection.Open();
-            OleDbCommand command = new OleDbCommand(query);
-            command.Connection = connection;
-            OleDbDataReader reader = command.ExecuteReader();
             try
             {
+                connection.Open();
+                OleDbCommand command = new OleDbCommand(query);
+                command.Connection = connection;
+                OleDbDataReader reader = command.ExecuteReader();
                 while (reader.Read())
                 {
                     tipoCateg.Add(new CategoriaAtencion
@@ -147,12 +145,12 @@ namespace BasicReport
 
             connection = ConectaDB.ObtenerConexion();
             string query = "Select * from Categoria_Soporte";
-            connection.Open();
-            OleDbCommand command = new OleDbCommand(query);
-            command.Connection = connection;
-            OleDbDataReader reader = command.ExecuteReader();
             try
             {
+                connection.Open();
+                OleDbCommand command = new OleDbCommand(query);
+                command.Connection = connection;
+                OleDbDataReader reader = command.ExecuteReader();
                 while (reader.Read())
                 {
                     categ.Add(new Categoria()
@@ -178,12 +176,12 @@ namespace BasicReport
             List<EstatusServicio> stats = new List<EstatusServicio>();
             connection = ConectaDB.ObtenerConexion();
             string query = "Select * from Estatus_Servicio";
-            connection.Open();
-            OleDbCommand command = new OleDbCommand(query);
-            command.Connection = connection;
-            OleDbDataReader reader = command.ExecuteReader();
             try
             {
+                connection.Open();
+                OleDbCommand command = new OleDbCommand(query);
+                command.Connection = connection;
+                OleDbDataReader reader = command.ExecuteReader();
                 while (reader.Read())
                 {
                     stats.Add(new EstatusServicio()
@@ -263,12 +261,13 @@ namespace BasicReport
             // TOP 100 with ORDER BY id DESC returns the 100 newest rows by id; Access TOP can
             // return more when ids tie.
             string query = "Select TOP 100 * from Servicio_Soport ORDER BY id DESC";            
-            connection.Open();
-            OleDbCommand command = new OleDbCommand(query);
-            command.Connection = connection;
-            OleDbDataReader reader = command.ExecuteReader();
+            OleDbDataReader reader;
             try
             {
+                connection.Open();
+                OleDbCommand command = new OleDbCommand(query);
+                command.Connection = connection;
+                reader = command.ExecuteReader();
                 while (reader.Read())
                 {
                     soportes.Add(new SoporteTecnico()
@@ -309,16 +308,17 @@ namespace BasicReport
             // Both bounds are inclusive; with a time part on fechaFinal, rows later that day are
             // excluded, e.g. an end of 5 Mar 00:00 drops a service at 5 Mar 10:00.
             string query = "Select * from Servicio_Soport where fecha_Servicio between @fechaInicial and @fechaFinal ORDER BY id DESC";
-            connection.Open();
-            OleDbCommand command = new OleDbCommand(query);
-            // Added in the same order as the placeholders in the query, since binding is
-            // positional.
-            command.Parameters.Add("@fechaInicial", OleDbType.Date).Value = fechaInicial;
-            command.Parameters.Add("@fechaFinal", OleDbType.Date).Value = fechaFinal;
-            command.Connection = connection;
-            OleDbDataReader reader = command.ExecuteReader();
+            OleDbDataReader reader;
             try
             {
+                connection.Open();
+                OleDbCommand command = new OleDbCommand(query);
+                // Added in the same order as the placeholders in the query, since binding is
+                // positional.
+                command.Parameters.Add("@fechaInicial", OleDbType.Date).Value = fechaInicial;
+                command.Parameters.Add("@fechaFinal", OleDbType.Date).Value = fechaFinal;
+                command.Connection = connection;
+                reader = command.ExecuteReader();
                 while (reader.Read())
                 {
                     soportes.Add(new SoporteTecnico()

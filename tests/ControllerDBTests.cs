@@ -68,5 +68,16 @@ namespace BasicReport.Tests
 
             Assert.Equal(new[] { "2001-03-07 00:00:00", "2001-03-06 10:00:00", "2001-03-05 00:00:00" }, soportes.Select(s => s.Nombres));
         }
+
+        [Fact]
+        public void UnaConsultaQueFallaNoDejaAbiertaLaConexion()
+        {
+            BaseDePrueba.Ejecutar("DROP TABLE Localidad; DROP TABLE Servicio_Soport;");
+
+            Assert.ThrowsAny<Exception>(() => ControllerDB.ObtenerLocalidad());
+            Assert.NotEmpty(ControllerDB.ObtenerIng());
+            Assert.ThrowsAny<Exception>(() => ControllerDB.ObtenerSoportePorFecha(DateTime.Today, DateTime.Today));
+            Assert.NotEmpty(ControllerDB.ObtenerEstatus());
+        }
     }
 }
