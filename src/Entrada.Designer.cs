@@ -1,5 +1,3 @@
-using System.Reflection.Metadata;
-using System.Security.Claims;
 using System.Windows.Forms;
 
 namespace BasicReport
