@@ -210,7 +210,6 @@ namespace BasicReport
         {
             bool resp = false;
             connection = ConectaDB.ObtenerConexion();
-            string nombre = sop.Nombres;
             // OLE DB binds parameters by position, not by name, so the Parameters.Add order below
             // must match this column list exactly.
             string query = "Insert into Servicio_Soport " +
@@ -227,7 +226,7 @@ namespace BasicReport
                 };
                 // Added first because fecha_Servicio is the first column in the insert list.
                 command.Parameters.Add("@fechaServ", OleDbType.Date).Value = sop.FechaActual;
-                command.Parameters.Add("@nombre", OleDbType.VarChar).Value = nombre;
+                command.Parameters.Add("@nombre", OleDbType.VarChar).Value = sop.Nombres;
                 command.Parameters.Add("@puesto", OleDbType.VarChar).Value = sop.Puesto;
                 command.Parameters.Add("@ingAtn", OleDbType.VarChar).Value = sop.Atening;
                 command.Parameters.Add("@categ", OleDbType.VarChar).Value = sop.Categ;
